@@ -8,7 +8,7 @@ namespace BRATELIN {
     /// rather than by callers.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class testUC2 : System.Web.UI.UserControl {
+    public partial class testUC2 : System.Web.UI.UserControl {
         
         /// <summary>
         /// Calendar1 control.
