@@ -5,7 +5,7 @@
 set -eu
 port=${1:-8080}
 fastcgi_port=$((port + 1))
-root=$(cd "$(dirname "$0")/003_testUserControlsWebProject/src/testUserControlsWebProject" && pwd)
+root=$(cd "$(dirname "$0")/src/testUserControlsWebProject" && pwd)
 prefix=$(mktemp -d)
 
 fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:$fastcgi_port &

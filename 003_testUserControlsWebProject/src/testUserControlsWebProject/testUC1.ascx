@@ -1,2 +1,0 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="testUC1.ascx.cs" Inherits="BRATELIN.testUC1" %>
-testUC1

@@ -1,1 +1,0 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="testUC2.ascx.cs" Inherits="BRATELIN.testUC2" %>

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="BRATELIN/testUC2.ascx.cs" Inherits="BRATELIN.testUC2" %>
