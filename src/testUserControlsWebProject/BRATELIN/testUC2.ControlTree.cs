@@ -60,32 +60,32 @@ namespace BRATELIN {
         /// </remarks>
         protected global::System.Web.HttpApplication ApplicationInstance {
             get {
-                return ((global::System.Web.HttpApplication)(this.Context.ApplicationInstance));
+                return this.Context.ApplicationInstance;
             }
         }
         
         private void __BuildControl__control2(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // RGB 51,51,153 is the navy shared with the title bar, so selected days and the title
             // match.
-            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(153)))));
+            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(51, 51, 153);
             __ctrl.ForeColor = global::System.Drawing.Color.White;
         }
         
         private void __BuildControl__control3(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // Today uses mid grey 153,153,153 with white text, darker than ordinary days.
-            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(153, 153, 153);
             __ctrl.ForeColor = global::System.Drawing.Color.White;
         }
         
         private void __BuildControl__control4(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // Ordinary days use light grey 204,204,204, which keeps today distinguishable.
-            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(204, 204, 204);
         }
         
         private void __BuildControl__control5(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // Days from adjacent months only get grey text; their background is left as set
             // elsewhere.
-            __ctrl.ForeColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            __ctrl.ForeColor = global::System.Drawing.Color.FromArgb(153, 153, 153);
         }
         
         private void __BuildControl__control6(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
@@ -97,13 +97,13 @@ namespace BRATELIN {
         private void __BuildControl__control7(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            __ctrl.ForeColor = global::System.Drawing.Color.FromArgb(51, 51, 51);
             // Height matches the 8pt font so the day-name row stays compact.
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point);
         }
         
         private void __BuildControl__control8(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(153)))));
+            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(51, 51, 153);
             __ctrl.BorderStyle = global::System.Web.UI.WebControls.BorderStyle.Solid;
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(12, global::System.Web.UI.WebControls.UnitType.Point));
